@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class AudioManager : MonoBehaviour {
+	public AudioClip m_WrongAnswer;
+	
+	public AudioClip m_RightAnswerFriendly;
+	public AudioClip m_RigthAnswerEnemy;
+	public AudioClip m_TargetAcquiredAudio;
+	
+	// Use this for initialization
+	void Start () 
+	{
+        
+    }
+	
+	// Update is called once per frame
+	void Update () 
+	{
+	}
+	
+	/// <summary>
+	/// The sound plays only when a target is acquired; deselecting is silent.
+	/// </summary>
+	public void TargetSelected(bool abTargetAcquired)
+	{
+		if (abTargetAcquired)
+		{
+			audio.PlayOneShot(m_TargetAcquiredAudio);
+		}
+	}
+	
+	public void AnswerCorrect(bool abFriendly)
+	{
+
+	}
+
+	public void AnswerWrong()
+	{
+		audio.PlayOneShot(m_WrongAnswer);
+	}
+}

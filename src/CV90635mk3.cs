@@ -1,0 +1,122 @@
+using UnityEngine;
+
+/// <summary>
+/// On click, shows CV90635MK3 and hides the other 29 models. All 30 fields must be assigned in the
+/// inspector. A null field throws and skips every call after it.
+/// </summary>
+public class CV90635mk3 : MonoBehaviour {
+
+	public GameObject bmd4_aifv_Rus;
+	public GameObject bmp1_ru;
+	public GameObject bmp3_rus;
+	public GameObject bremk_arv_ru;
+	public GameObject bv_206;
+	public GameObject Caiman_Up_Armor;
+	public GameObject CV90635MK3;
+	public GameObject fastback_4door_hummer;
+	public GameObject fennekmrat;
+	public GameObject m1a2_abram_army;
+	public GameObject m2a2ods_bradly_army;
+	public GameObject m109a6_paladin; 
+	public GameObject m113a3_us;
+	public GameObject m270_mlrs_us;
+	public GameObject m1126_stryker;
+	public GameObject MATV;
+	public GameObject maxxpro;
+	public GameObject mazda_1986_b2000;
+	public GameObject mitsubishi_1990_mightymax;
+	public GameObject mitsubishi_1990_mightymax_iraq;
+	public GameObject nissan_1986_frontier;
+	public GameObject mtlb_zu_23;
+	public GameObject rg31MKV;
+	public GameObject sa6_gainful_inch;
+	public GameObject sa8_gecko;
+	public GameObject spz_puma;
+	public GameObject t80um_rus;
+	public GameObject t90_mbt;
+	public GameObject toyota_bj45_12; 
+	public GameObject Toyota_bj45_106;
+
+	// Use this for initialization
+	void Start () {
+		// Start hides every model, including CV90635MK3 itself, so none is visible until a button
+		// is clicked.
+		bmd4_aifv_Rus.SetActiveRecursively (false);
+		bmp1_ru.SetActiveRecursively (false);
+		bmp3_rus.SetActiveRecursively (false);
+		bremk_arv_ru.SetActiveRecursively (false);
+		bv_206.SetActiveRecursively (false);
+		Caiman_Up_Armor.SetActiveRecursively (false);
+		CV90635MK3.SetActiveRecursively (false);
+		fastback_4door_hummer.SetActiveRecursively (false);
+		fennekmrat.SetActiveRecursively (false);
+		m1a2_abram_army.SetActiveRecursively (false);
+		m2a2ods_bradly_army.SetActiveRecursively (false);
+		m109a6_paladin.SetActiveRecursively (false);
+		m113a3_us.SetActiveRecursively (false);
+		m270_mlrs_us.SetActiveRecursively (false);
+		m1126_stryker.SetActiveRecursively (false);
+		MATV.SetActiveRecursively (false);
+		maxxpro.SetActiveRecursively (false);
+		mazda_1986_b2000.SetActiveRecursively (false);
+		mitsubishi_1990_mightymax.SetActiveRecursively (false);
+		mitsubishi_1990_mightymax_iraq.SetActiveRecursively (false);
+		nissan_1986_frontier.SetActiveRecursively (false);
+		mtlb_zu_23.SetActiveRecursively (false);
+		rg31MKV.SetActiveRecursively (false);
+		sa6_gainful_inch.SetActiveRecursively (false);
+		sa8_gecko.SetActiveRecursively (false);
+		spz_puma.SetActiveRecursively (false);
+		t80um_rus.SetActiveRecursively (false);
+		t90_mbt.SetActiveRecursively (false);
+		toyota_bj45_12.SetActiveRecursively (false);
+		Toyota_bj45_106.SetActiveRecursively (false);
+		
+		print ("Start Called");
+	}
+	
+	/// <summary>
+	/// NGUI calls this when the attached button is clicked. SetActiveRecursively also switches all
+	/// children, so each model's whole hierarchy turns on or off with it.
+	/// </summary>
+	void OnClick(){
+		bmd4_aifv_Rus.SetActiveRecursively (false);
+		bmp1_ru.SetActiveRecursively (false);
+		bmp3_rus.SetActiveRecursively (false);
+		bremk_arv_ru.SetActiveRecursively (false);
+		bv_206.SetActiveRecursively (false);
+		Caiman_Up_Armor.SetActiveRecursively (false);
+		// The only model switched on; all the rest go off, so at most one from this list is
+		// visible after the click.
+		CV90635MK3.SetActiveRecursively (true);
+		fastback_4door_hummer.SetActiveRecursively (false);
+		fennekmrat.SetActiveRecursively (false);
+		m1a2_abram_army.SetActiveRecursively (false);
+		m2a2ods_bradly_army.SetActiveRecursively (false);
+		m109a6_paladin.SetActiveRecursively (false);
+		m113a3_us.SetActiveRecursively (false);
+		m270_mlrs_us.SetActiveRecursively (false);
+		m1126_stryker.SetActiveRecursively (false);
+		MATV.SetActiveRecursively (false);
+		maxxpro.SetActiveRecursively (false);
+		mazda_1986_b2000.SetActiveRecursively (false);
+		mitsubishi_1990_mightymax.SetActiveRecursively (false);
+		mitsubishi_1990_mightymax_iraq.SetActiveRecursively (false);
+		nissan_1986_frontier.SetActiveRecursively (false);
+		mtlb_zu_23.SetActiveRecursively (false);
+		rg31MKV.SetActiveRecursively (false);
+		sa6_gainful_inch.SetActiveRecursively (false);
+		sa8_gecko.SetActiveRecursively (false);
+		spz_puma.SetActiveRecursively (false);
+		t80um_rus.SetActiveRecursively (false);
+		t90_mbt.SetActiveRecursively (false);
+		toyota_bj45_12.SetActiveRecursively (false);
+		Toyota_bj45_106.SetActiveRecursively (false);
+	}
+	
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+}

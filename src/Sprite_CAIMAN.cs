@@ -1,0 +1,122 @@
+using UnityEngine;
+
+/// <summary>
+/// Button for the CAIMAN entry. Each button class holds the same thirty panel fields. A panel added
+/// to the viewer must also be added here, in both Start and OnClick, or it stays visible after this
+/// button is clicked.
+/// </summary>
+public class Sprite_CAIMAN : MonoBehaviour {
+	/// <summary>
+	/// All thirty fields must be assigned in the Inspector. An empty field throws at its first
+	/// SetActiveRecursively call, and the calls after it in that method never run.
+	/// </summary>
+	public GameObject _text_Sprite_BJ45;
+	public GameObject _text_SpriteBJ45_106;
+	public GameObject _text_Sprite_BMD4;
+	public GameObject _text_Sprite_BMP1;
+	public GameObject _text_Sprite_BMP3;
+	public GameObject _text_Sprite_BREM_K;
+	public GameObject _text_Sprite_BV206;
+	public GameObject _text_Sprite_CAIMAN;
+	public GameObject _text_Sprite_CV9035MK3;
+	public GameObject _text_Sprite_FENNEK;
+	public GameObject _text_Sprite_FRONTIER;
+	public GameObject _text_SpriteM1A2_ABRAMS;
+	public GameObject _text_Sprite_M2A2_BRADLEY;
+	public GameObject _text_Sprite_M113A3;
+	public GameObject _text_Sprite_M270_MLRS;
+	public GameObject _text_Sprite_M998_HMMWV;
+	public GameObject _text_Sprite_M1126_STRYKER;
+	public GameObject _text_Sprite_MATV;
+	public GameObject _text_Sprite_MAXXPRO;
+	public GameObject _text_Sprite_MAZDA_B2000;
+	public GameObject _text_Sprite_MIGHTYMAX;
+	public GameObject _text_Sprite_MITSUBISHI;
+	public GameObject _text_Sprite_MTLB;
+	public GameObject _text_Sprite_PALADIN;
+	public GameObject _text_Sprite_RG31;
+	public GameObject _text_Sprite_SA6_GAINFUL;
+	public GameObject _text_Sprite_SA8_GECKO;
+	public GameObject _text_Sprite_SPZ_PUMA;
+	public GameObject _text_Sprite_T_80;
+	public GameObject _text_SpriteT_90;
+	/// <summary>
+	/// Runs once, when this object is first active and enabled. Every button repeats the same
+	/// hiding, so the order in which their Start methods run does not matter.
+	/// </summary>
+	void Start (){
+		_text_Sprite_BJ45.SetActiveRecursively(false);
+		_text_SpriteBJ45_106.SetActiveRecursively(false);
+		_text_Sprite_BMD4.SetActiveRecursively(false);
+		_text_Sprite_BMP1.SetActiveRecursively(false);
+		_text_Sprite_BMP3.SetActiveRecursively(false);
+		_text_Sprite_BREM_K.SetActiveRecursively(false);
+		_text_Sprite_BV206.SetActiveRecursively(false);
+		_text_Sprite_CAIMAN.SetActiveRecursively(false);
+		_text_Sprite_CV9035MK3.SetActiveRecursively(false);
+		_text_Sprite_FENNEK.SetActiveRecursively(false);
+		_text_Sprite_FRONTIER.SetActiveRecursively(false);
+		_text_SpriteM1A2_ABRAMS.SetActiveRecursively(false);
+		_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
+		_text_Sprite_M113A3.SetActiveRecursively(false);
+		_text_Sprite_M270_MLRS.SetActiveRecursively(false);
+		_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
+		_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
+		_text_Sprite_MATV.SetActiveRecursively(false);
+		_text_Sprite_MAXXPRO.SetActiveRecursively(false);
+		_text_Sprite_MAZDA_B2000.SetActiveRecursively(false);
+		_text_Sprite_MIGHTYMAX.SetActiveRecursively(false);
+		_text_Sprite_MITSUBISHI.SetActiveRecursively(false);
+		_text_Sprite_MTLB.SetActiveRecursively(false);
+		_text_Sprite_PALADIN.SetActiveRecursively(false);
+		_text_Sprite_RG31.SetActiveRecursively(false);
+		_text_Sprite_SA6_GAINFUL.SetActiveRecursively(false);
+		_text_Sprite_SA8_GECKO.SetActiveRecursively(false);
+		_text_Sprite_SPZ_PUMA.SetActiveRecursively(false);
+		_text_Sprite_T_80.SetActiveRecursively(false);
+		_text_SpriteT_90.SetActiveRecursively(false);
+	}
+
+	/// <summary>
+	/// OnClick is not a built-in MonoBehaviour callback. It runs only when a message of that name
+	/// reaches this object.
+	/// </summary>
+	void OnClick () {
+		_text_Sprite_BJ45.SetActiveRecursively(false);
+		_text_SpriteBJ45_106.SetActiveRecursively(false);
+		_text_Sprite_BMD4.SetActiveRecursively(false);
+		_text_Sprite_BMP1.SetActiveRecursively(false);
+		_text_Sprite_BMP3.SetActiveRecursively(false);
+		_text_Sprite_BREM_K.SetActiveRecursively(false);
+		_text_Sprite_BV206.SetActiveRecursively(false);
+		// Showing the panel also reactivates every child under it, including any child that was
+		// hidden on its own. If another field points to this same object, the later false call
+		// hides it again.
+		_text_Sprite_CAIMAN.SetActiveRecursively(true);
+		_text_Sprite_CV9035MK3.SetActiveRecursively(false);
+		_text_Sprite_FENNEK.SetActiveRecursively(false);
+		_text_Sprite_FRONTIER.SetActiveRecursively(false);
+		_text_SpriteM1A2_ABRAMS.SetActiveRecursively(false);
+		_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
+		_text_Sprite_M113A3.SetActiveRecursively(false);
+		_text_Sprite_M270_MLRS.SetActiveRecursively(false);
+		_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
+		_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
+		_text_Sprite_MATV.SetActiveRecursively(false);
+		_text_Sprite_MAXXPRO.SetActiveRecursively(false);
+		_text_Sprite_MAZDA_B2000.SetActiveRecursively(false);
+		_text_Sprite_MIGHTYMAX.SetActiveRecursively(false);
+		_text_Sprite_MITSUBISHI.SetActiveRecursively(false);
+		_text_Sprite_MTLB.SetActiveRecursively(false);
+		_text_Sprite_PALADIN.SetActiveRecursively(false);
+		_text_Sprite_RG31.SetActiveRecursively(false);
+		_text_Sprite_SA6_GAINFUL.SetActiveRecursively(false);
+		_text_Sprite_SA8_GECKO.SetActiveRecursively(false);
+		_text_Sprite_SPZ_PUMA.SetActiveRecursively(false);
+		_text_Sprite_T_80.SetActiveRecursively(false);
+		_text_SpriteT_90.SetActiveRecursively(false);
+	}
+
+	void Update (){
+	}
+}

@@ -1,0 +1,123 @@
+using UnityEngine; 
+ 
+/// <summary>
+/// Per-vehicle button. Showing exactly one panel depends on each button referencing all thirty
+/// panels.
+/// </summary>
+public class Sprite_M270_MLRS : MonoBehaviour { 
+ 
+ /// <summary>
+ /// Each of these must be set. A null one throws at its line and stops the remaining calls in that
+ /// method.
+ /// </summary>
+ public GameObject _text_Sprite_BJ45;
+ public GameObject _text_SpriteBJ45_106;
+ public GameObject _text_Sprite_BMD4;
+ public GameObject _text_Sprite_BMP1;
+ public GameObject _text_Sprite_BMP3;
+ public GameObject _text_Sprite_BREM_K;
+ public GameObject _text_Sprite_BV206;
+ public GameObject _text_Sprite_CAIMAN;
+ public GameObject _text_Sprite_CV9035MK3;
+ public GameObject _text_Sprite_FENNEK;
+ public GameObject _text_Sprite_FRONTIER;
+ public GameObject _text_SpriteM1A2_ABRAMS;
+ public GameObject _text_Sprite_M2A2_BRADLEY;
+ public GameObject _text_Sprite_M113A3;
+ public GameObject _text_Sprite_M270_MLRS;
+ public GameObject _text_Sprite_M998_HMMWV;
+ public GameObject _text_Sprite_M1126_STRYKER;
+ public GameObject _text_Sprite_MATV;
+ public GameObject _text_Sprite_MAXXPRO;
+ public GameObject _text_Sprite_MAZDA_B2000;
+ public GameObject _text_Sprite_MIGHTYMAX;
+ public GameObject _text_Sprite_MITSUBISHI;
+ public GameObject _text_Sprite_MTLB;
+ public GameObject _text_Sprite_PALADIN;
+ public GameObject _text_Sprite_RG31;
+ public GameObject _text_Sprite_SA6_GAINFUL;
+ public GameObject _text_Sprite_SA8_GECKO;
+ public GameObject _text_Sprite_SPZ_PUMA;
+ public GameObject _text_Sprite_T_80;
+ public GameObject _text_SpriteT_90;
+ // Use this for initialization 
+ void Start ( ) { 
+ 	// All panels end hidden, this vehicle's included, until some button is clicked. Every button
+ 	// repeats this, and an extra hide changes nothing.
+ 	_text_Sprite_BJ45.SetActiveRecursively(false);
+	_text_SpriteBJ45_106.SetActiveRecursively(false);
+	_text_Sprite_BMD4.SetActiveRecursively(false);
+	_text_Sprite_BMP1.SetActiveRecursively(false);
+	_text_Sprite_BMP3.SetActiveRecursively(false);
+	_text_Sprite_BREM_K.SetActiveRecursively(false);
+	_text_Sprite_BV206.SetActiveRecursively(false);
+	_text_Sprite_CAIMAN.SetActiveRecursively(false);
+	_text_Sprite_CV9035MK3.SetActiveRecursively(false);
+	_text_Sprite_FENNEK.SetActiveRecursively(false);
+	_text_Sprite_FRONTIER.SetActiveRecursively(false);
+	_text_SpriteM1A2_ABRAMS.SetActiveRecursively(false);
+	_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
+	_text_Sprite_M113A3.SetActiveRecursively(false);
+	_text_Sprite_M270_MLRS.SetActiveRecursively(false);
+	_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
+	_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
+	_text_Sprite_MATV.SetActiveRecursively(false);
+	_text_Sprite_MAXXPRO.SetActiveRecursively(false);
+	_text_Sprite_MAZDA_B2000.SetActiveRecursively(false);
+	_text_Sprite_MIGHTYMAX.SetActiveRecursively(false);
+	_text_Sprite_MITSUBISHI.SetActiveRecursively(false);
+	_text_Sprite_MTLB.SetActiveRecursively(false);
+	_text_Sprite_PALADIN.SetActiveRecursively(false);
+	_text_Sprite_RG31.SetActiveRecursively(false);
+	_text_Sprite_SA6_GAINFUL.SetActiveRecursively(false);
+	_text_Sprite_SA8_GECKO.SetActiveRecursively(false);
+	_text_Sprite_SPZ_PUMA.SetActiveRecursively(false);
+	_text_Sprite_T_80.SetActiveRecursively(false);
+	_text_SpriteT_90.SetActiveRecursively(false); 
+ } 
+ 
+ /// <summary>
+ /// Because it is private and takes no arguments, this is reached only through its name. Keep the
+ /// name OnClick.
+ /// </summary>
+ void OnClick () 
+ { 
+    _text_Sprite_BJ45.SetActiveRecursively(false);
+	_text_SpriteBJ45_106.SetActiveRecursively(false);
+	_text_Sprite_BMD4.SetActiveRecursively(false);
+	_text_Sprite_BMP1.SetActiveRecursively(false);
+	_text_Sprite_BMP3.SetActiveRecursively(false);
+	_text_Sprite_BREM_K.SetActiveRecursively(false);
+	_text_Sprite_BV206.SetActiveRecursively(false);
+	_text_Sprite_CAIMAN.SetActiveRecursively(false);
+	_text_Sprite_CV9035MK3.SetActiveRecursively(false);
+	_text_Sprite_FENNEK.SetActiveRecursively(false);
+	_text_Sprite_FRONTIER.SetActiveRecursively(false);
+	_text_SpriteM1A2_ABRAMS.SetActiveRecursively(false);
+	_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
+	_text_Sprite_M113A3.SetActiveRecursively(false);
+	// The single panel switched on. Order does not matter with one set per panel, unless panels
+	// are nested. Hiding an outer panel later in the list would hide this one too.
+	_text_Sprite_M270_MLRS.SetActiveRecursively(true);
+	_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
+	_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
+	_text_Sprite_MATV.SetActiveRecursively(false);
+	_text_Sprite_MAXXPRO.SetActiveRecursively(false);
+	_text_Sprite_MAZDA_B2000.SetActiveRecursively(false);
+	_text_Sprite_MIGHTYMAX.SetActiveRecursively(false);
+	_text_Sprite_MITSUBISHI.SetActiveRecursively(false);
+	_text_Sprite_MTLB.SetActiveRecursively(false);
+	_text_Sprite_PALADIN.SetActiveRecursively(false);
+	_text_Sprite_RG31.SetActiveRecursively(false);
+	_text_Sprite_SA6_GAINFUL.SetActiveRecursively(false);
+	_text_Sprite_SA8_GECKO.SetActiveRecursively(false);
+	_text_Sprite_SPZ_PUMA.SetActiveRecursively(false);
+	_text_Sprite_T_80.SetActiveRecursively(false);
+	_text_SpriteT_90.SetActiveRecursively(false);
+ } 
+ 
+ // Update is called once per frame 
+ void Update ( ) { 
+ 
+ } 
+}

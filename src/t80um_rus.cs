@@ -1,0 +1,121 @@
+using UnityEngine;
+
+/// <summary>
+/// Selector for the model held in T80um_rus. Each of the 30 GameObject fields is required. A null
+/// field throws on the line that uses it and skips every line after it.
+/// </summary>
+public class t80um_rus : MonoBehaviour {
+	public GameObject bmd4_aifv_Rus;
+	public GameObject bmp1_ru;
+	public GameObject bmp3_rus;
+	public GameObject bremk_arv_ru;
+	public GameObject bv_206;
+	public GameObject Caiman_Up_Armor;
+	public GameObject CV90635mk3;
+	public GameObject fastback_4door_hummer;
+	public GameObject fennekmrat;
+	public GameObject m1a2_abram_army;
+	public GameObject m2a2ods_bradly_army;
+	public GameObject m109a6_paladin;
+	public GameObject m113a3_us;
+	public GameObject m270_mlrs_us;
+	public GameObject m1126_stryker;
+	public GameObject MATV;
+	public GameObject maxxpro;
+	public GameObject mazda_1986_b2000;
+	public GameObject mitsubishi_1990_mightymax;
+	public GameObject mitsubishi_1990_mightymax_iraq;
+	public GameObject nissan_1986_frontier;
+	public GameObject mtlb_zu_23;
+	public GameObject Rg31MKV;
+	public GameObject Sa6_gainful_inch;
+	public GameObject Sa8_gecko;
+	public GameObject Spz_puma;
+	public GameObject T80um_rus;
+	public GameObject t90_mbt;
+	public GameObject toyota_bj45_12;
+	public GameObject Toyota_bj45_106;
+	/// <summary>
+	/// This runs once per enabled instance, before Update. It leaves all 30 models hidden until a
+	/// button is clicked.
+	/// </summary>
+	void Start () {
+		// SetActiveRecursively applies to the whole hierarchy under each model, not just its root
+		// object.
+		bmd4_aifv_Rus.SetActiveRecursively(false);
+		bmp1_ru.SetActiveRecursively(false);
+		bmp3_rus.SetActiveRecursively(false);
+		bremk_arv_ru.SetActiveRecursively(false);
+		bv_206.SetActiveRecursively(false);
+		Caiman_Up_Armor.SetActiveRecursively(false);
+		CV90635mk3.SetActiveRecursively(false);
+		fastback_4door_hummer.SetActiveRecursively(false);
+		fennekmrat.SetActiveRecursively(false);
+		m1a2_abram_army.SetActiveRecursively(false);
+		m2a2ods_bradly_army.SetActiveRecursively(false);
+		m109a6_paladin.SetActiveRecursively(false);
+		m113a3_us.SetActiveRecursively(false);
+		m270_mlrs_us.SetActiveRecursively(false);
+		m1126_stryker.SetActiveRecursively(false);
+		MATV.SetActiveRecursively(false);
+		maxxpro.SetActiveRecursively(false);
+		mazda_1986_b2000.SetActiveRecursively(false);
+		mitsubishi_1990_mightymax.SetActiveRecursively(false);
+		mitsubishi_1990_mightymax_iraq.SetActiveRecursively(false);
+		nissan_1986_frontier.SetActiveRecursively(false);
+		mtlb_zu_23.SetActiveRecursively(false);
+		Rg31MKV.SetActiveRecursively(false);
+		Sa6_gainful_inch.SetActiveRecursively(false);
+		Sa8_gecko.SetActiveRecursively(false);
+		Spz_puma.SetActiveRecursively(false);
+		T80um_rus.SetActiveRecursively(false);
+		t90_mbt.SetActiveRecursively(false);
+		toyota_bj45_12.SetActiveRecursively(false);
+		Toyota_bj45_106.SetActiveRecursively(false);
+		print("Start Called");
+	}
+	
+		/// <summary>
+		/// This is called by name, since no code here invokes it. Hiding all the others first makes
+		/// each click independent of which model was shown before.
+		/// </summary>
+		void OnClick()
+	{
+		bmd4_aifv_Rus.SetActiveRecursively(false);
+		bmp1_ru.SetActiveRecursively(false);
+		bmp3_rus.SetActiveRecursively(false);
+		bremk_arv_ru.SetActiveRecursively(false);
+		bv_206.SetActiveRecursively(false);
+		Caiman_Up_Armor.SetActiveRecursively(false);
+		CV90635mk3.SetActiveRecursively(false);
+		fastback_4door_hummer.SetActiveRecursively(false);
+		fennekmrat.SetActiveRecursively(false);
+		m1a2_abram_army.SetActiveRecursively(false);
+		m2a2ods_bradly_army.SetActiveRecursively(false);
+		m109a6_paladin.SetActiveRecursively(false);
+		m113a3_us.SetActiveRecursively(false);
+		m270_mlrs_us.SetActiveRecursively(false);
+		m1126_stryker.SetActiveRecursively(false);
+		MATV.SetActiveRecursively(false);
+		maxxpro.SetActiveRecursively(false);
+		mazda_1986_b2000.SetActiveRecursively(false);
+		mitsubishi_1990_mightymax.SetActiveRecursively(false);
+		mitsubishi_1990_mightymax_iraq.SetActiveRecursively(false);
+		nissan_1986_frontier.SetActiveRecursively(false);
+		mtlb_zu_23.SetActiveRecursively(false);
+		Rg31MKV.SetActiveRecursively(false);
+		Sa6_gainful_inch.SetActiveRecursively(false);
+		Sa8_gecko.SetActiveRecursively(false);
+		Spz_puma.SetActiveRecursively(false);
+		// This is the single true call. If this object also appears in a later field, such as
+		// t90_mbt, that false call hides it again.
+		T80um_rus.SetActiveRecursively(true);
+		t90_mbt.SetActiveRecursively(false);
+		toyota_bj45_12.SetActiveRecursively(false);
+		Toyota_bj45_106.SetActiveRecursively(false);
+	}
+	void Update () 
+	{
+		
+	}
+}
