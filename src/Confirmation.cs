@@ -43,7 +43,7 @@ public class Confirmation: MonoBehaviour
             target.Reveals++;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
 		
 			if(AudioSource) {
 				AudioSource.PlayOneShot(Sound);

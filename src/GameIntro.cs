@@ -32,7 +32,7 @@ public class GameIntro: MonoBehaviour
             return;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
 		
 			if(AudioSource) {
 				AudioSource.PlayOneShot(Sound);

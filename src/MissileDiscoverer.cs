@@ -37,7 +37,7 @@ public class MissileDiscoverer: MonoBehaviour
             target.Reveals++;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
 		
 			if(AudioSource) {
 				AudioSource.PlayOneShot(Sound);

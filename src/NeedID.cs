@@ -31,7 +31,7 @@ public class NeedID: MonoBehaviour
             target.Reveals++;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
             // SendMessageUpwards calls the method on this object and every parent above it.
             SendMessageUpwards("SecondRequest");
         }

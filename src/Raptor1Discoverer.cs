@@ -33,7 +33,7 @@ public class Raptor1Discoverer: MonoBehaviour
             target.Reveals++;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
             SendMessageUpwards("FirstRequest");
         }
     }

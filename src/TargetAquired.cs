@@ -30,7 +30,7 @@ public class TargetAquired: MonoBehaviour
             return;
         }
       
-        if (target.State != Target.DetectionState.Unknown) {
+        if (target.State != TargetState.Invisible) {
 		
 			if(AudioSource) {
 				AudioSource.PlayOneShot(Sound);
