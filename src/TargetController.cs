@@ -96,12 +96,14 @@ public class TargetController : MonoBehaviour {
     {
         foreach (var pair in _indicators)
             foreach (var indicator in pair.Value)
-                indicator.enabled = false;
+                if (indicator != null)
+                    indicator.enabled = false;
         _indicators.Clear();
     }
     
     /// <summary>
-    /// Builds one indicator per factory, stored at the same index as in Indicators.
+    /// Builds one indicator per factory, stored at the same index as in Indicators. A factory that
+    /// ignores the target's code leaves its slot empty.
     /// </summary>
     private void OnTargetAdded(GameObject targetobject, Target targetscript)
     {
@@ -110,7 +112,7 @@ public class TargetController : MonoBehaviour {
         {
             var factory = Indicators[i];
             if (factory.IgnoreCodes.Contains(targetscript.Code))
-                return;
+                continue;
 
             var indicator = factory.GetInstance(false, false);
             indicator.Context = targetscript;
@@ -127,18 +129,16 @@ public class TargetController : MonoBehaviour {
     {
         var indicators = _indicators[targetscript];
 
+        // Each indicator goes back to the factory at its own index.
         for (var i = 0; i < Indicators.Length; i++)
         {
             var factory = Indicators[i];
             if (factory.IgnoreCodes.Contains(targetscript.Code))
-                return;
+                continue;
 
-            for (var j = 0; j < indicators.Length; j++)
-            {
-                var indicator = indicators[j];
-                indicator.OnUnbind();
-                factory.Deactivate(indicator);
-            }
+            var indicator = indicators[i];
+            indicator.OnUnbind();
+            factory.Deactivate(indicator);
         }
 
         _indicators.Remove(targetscript);
