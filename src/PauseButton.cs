@@ -8,9 +8,9 @@ public class PauseButton : MonoBehaviour {
 	public bool pauseEnabled;
 	
 	/// <summary>
-	/// OnStart is not a Unity message, so this runs only if something calls it directly.
+	/// Runs when the scene starts, so a pause does not carry over from the last scene.
 	/// </summary>
-	private void OnStart()
+	private void Start()
 	{
 		pauseEnabled	= false;
 		Time.timeScale	= 1;
@@ -26,22 +26,22 @@ public class PauseButton : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Toggles the pause state.
+	/// Sets the pause state.
 	/// </summary>
 	/// <param name='abPause'>
 	/// Requested pause state.
 	/// </param>
 	public void DoPause( bool abPause )
 	{
-		// The abPause argument is not read. Each call flips the current pause state.
-		if( pauseEnabled )
+		// Resumes unless a pause is asked for.
+		if( !abPause )
 		{
 			pauseEnabled		= false;
 			Time.timeScale		= 1;
 			AudioListener.volume = 1;
 			return;
 		}
-		else if( !pauseEnabled )
+		else
 		{
 			pauseEnabled	= true;
 			AudioListener.volume = 0;

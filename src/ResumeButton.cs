@@ -16,7 +16,7 @@ public class ResumeButton : MonoBehaviour {
 	
 	private void OnClick () {
 	
-		// Uses the same DoPause broadcast as the pause button, and DoPause toggles the state.
+		// Uses the same DoPause broadcast as the pause button, asking it to resume.
 		m_LevelManager.BroadcastMessage( "DoPause" , false);
 	}
 }
