@@ -100,7 +100,8 @@ namespace UnityEngine
 
 		/// <summary>
 		/// Calls the method with the argument, or without it if it takes none. A method that
-		/// returns IEnumerator is started as a coroutine.
+		/// returns IEnumerator is started as a coroutine. An exception is logged, as Unity does,
+		/// and the frame goes on.
 		/// </summary>
 		static bool Invoke(Component target, string name, object arg, bool hasArg)
 		{
@@ -108,7 +109,10 @@ namespace UnityEngine
 			if (method == null) return false;
 			var takesArg = method.GetParameters().Length == 1;
 			if (takesArg && !hasArg)
-				throw new ArgumentException(name + " on " + target.GetType().Name + " needs an argument");
+			{
+				Debug.LogError(name + " on " + target.GetType().Name + " needs an argument");
+				return true;
+			}
 			object result;
 			try
 			{
@@ -116,8 +120,8 @@ namespace UnityEngine
 			}
 			catch (TargetInvocationException e)
 			{
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-				throw;
+				Debug.LogError(e.InnerException);
+				return true;
 			}
 			var routine = result as IEnumerator;
 			if (routine != null) StartCoroutine((MonoBehaviour)target, routine);
@@ -146,7 +150,17 @@ namespace UnityEngine
 		static void Step(Routine r)
 		{
 			r.lastFrame = frame;
-			if (r.owner.IsDestroyed || !r.owner.gameObject.active || !r.body.MoveNext())
+			bool more;
+			try
+			{
+				more = !r.owner.IsDestroyed && r.owner.gameObject.active && r.body.MoveNext();
+			}
+			catch (Exception e)
+			{
+				Debug.LogError(e);
+				more = false;
+			}
+			if (!more)
 			{
 				routines.Remove(r);
 				return;
