@@ -64,6 +64,7 @@ public class Sprite_BMP1 : MonoBehaviour
 		_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
 		_text_Sprite_M113A3.SetActiveRecursively(false);
 		_text_Sprite_M270_MLRS.SetActiveRecursively(false);
+		_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
 		_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
 		_text_Sprite_MATV.SetActiveRecursively(false);
 		_text_Sprite_MAXXPRO.SetActiveRecursively(false);
@@ -104,6 +105,7 @@ public class Sprite_BMP1 : MonoBehaviour
 		_text_Sprite_M2A2_BRADLEY.SetActiveRecursively(false);
 		_text_Sprite_M113A3.SetActiveRecursively(false);
 		_text_Sprite_M270_MLRS.SetActiveRecursively(false);
+		_text_Sprite_M998_HMMWV.SetActiveRecursively(false);
 		_text_Sprite_M1126_STRYKER.SetActiveRecursively(false);
 		_text_Sprite_MATV.SetActiveRecursively(false);
 		_text_Sprite_MAXXPRO.SetActiveRecursively(false);
