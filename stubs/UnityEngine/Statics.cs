@@ -20,7 +20,7 @@ namespace UnityEngine
 		public static int height { get; set; } = 768;
 	}
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Moved }
 
 	public struct Touch
 	{
