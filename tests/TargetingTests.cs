@@ -91,8 +91,8 @@ public class TargetingTests : SceneTest
 	{
 		Controller();
 		var target = NewTarget("T-80", TargetCode.Enemy);
-		target.gameObject.AddComponent<StealthTarget>();
 		var discoverer = Zone<TargetDiscoverer>();
+		var stealth = Zone<StealthArea>();
 		var reveal = Zone<RevealArea>();
 		var selector = Zone<TargetManualSelector>();
 		selector.IgnoreCodes = new List<TargetCode>();
@@ -107,6 +107,7 @@ public class TargetingTests : SceneTest
 
 		// Detected but under stealth: still hidden, until a reveal area uncovers it.
 		discoverer.RevealStealth = false;
+		Enter(stealth, target);
 		Enter(discoverer, target);
 		Assert.Equal(TargetState.Invisible, target.State);
 		Enter(reveal, target);
