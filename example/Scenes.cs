@@ -17,8 +17,6 @@ public class Level
 	public GameObject Manager;
 	public Scoring Scoring;
 	public TargetManager TargetManager;
-	public AchievementManager Awards;
-	public CameraControl CameraControl;
 	public Camera MainCamera, TankCamera, HudCamera;
 	public UIImageButton[] Buttons;
 	public GameObject AAR, Failure, PanelUAV, MainGUI;
@@ -156,11 +154,10 @@ public static class Scenes
 		var scoring = level.Scoring = manager.AddComponent<Scoring>();
 		var randomizer = manager.AddComponent<LevelRandomizer>();
 		level.TargetManager = manager.AddComponent<TargetManager>();
-		var awards = level.Awards = manager.AddComponent<AchievementManager>();
+		var awards = manager.AddComponent<AchievementManager>();
 		var audio = manager.AddComponent<AudioManager>();
-		level.CameraControl = manager.AddComponent<CameraControl>();
+		manager.AddComponent<CameraControl>().m_tcScript = level.TargetManager;
 		var panels = manager.AddComponent<LevelPanels>();
-		level.CameraControl.m_tcScript = level.TargetManager;
 		awards.NGUIRoot = uiRoot;
 		awards.m_AchievementSound = new AudioClip { name = "Achievement" };
 		audio.m_WrongAnswer = new AudioClip { name = "Wrong" };
