@@ -53,9 +53,7 @@ public static class Program
 
 	static void Play(Level level)
 	{
-		var sprites = level.Manager.transform.GetComponentsInChildren<UISprite>(true)
-			.Where(s => s.name.StartsWith("Sprite (Achievement_")).ToArray();
-		var shown = new bool[sprites.Length];
+		var shown = new AchievementManager.AchievementType[0];
 		var penalty = "";
 		var missed = "";
 		var inputOpen = true;
@@ -64,12 +62,9 @@ public static class Program
 		{
 			level.Step(FrameSeconds);
 			if (level.Over) tail += FrameSeconds;
-			for (var i = 0; i < sprites.Length; i++)
-			{
-				if (sprites[i].gameObject.active && !shown[i])
-					Console.WriteLine("  * Award: {0}", (AchievementManager.AchievementType)(int.Parse(sprites[i].name.Substring(20, 2)) - 1));
-				shown[i] = sprites[i].gameObject.active;
-			}
+			foreach (var award in level.AwardsShowing().Except(shown))
+				Console.WriteLine("  * Award: {0}", award);
+			shown = level.AwardsShowing().ToArray();
 			if (level.Penalty.text != penalty && level.Penalty.text != "")
 				Console.WriteLine("  {0}", level.Penalty.text);
 			penalty = level.Penalty.text;

@@ -22,6 +22,8 @@ public class Level
 	public GameObject AAR, Failure, PanelUAV, MainGUI;
 	public GameObject[] Grades;
 	public UILabel Penalty, Missed;
+	/// <summary>The award banners, indexed by AchievementManager.AchievementType.</summary>
+	public UISprite[] Banners;
 	public GameObject Convoy;
 	public PauseButton Pause;
 	public ResumeButton Resume;
@@ -57,6 +59,13 @@ public class Level
 	}
 
 	public bool Over { get { return AAR.active; } }
+
+	/// <summary>The awards whose banner is on screen now.</summary>
+	public IEnumerable<AchievementManager.AchievementType> AwardsShowing()
+	{
+		return Enumerable.Range(0, Banners.Length).Where(i => Banners[i].gameObject.active)
+			.Select(i => (AchievementManager.AchievementType)i);
+	}
 }
 
 /// <summary>
@@ -162,8 +171,8 @@ public static class Scenes
 		awards.m_AchievementSound = new AudioClip { name = "Achievement" };
 		audio.m_WrongAnswer = new AudioClip { name = "Wrong" };
 		audio.m_TargetAcquiredAudio = new AudioClip { name = "Target acquired" };
-		for (var i = 1; i <= 20; i++)
-			Make(string.Format("Sprite (Achievement_{0:D2})", i), m, false).AddComponent<UISprite>();
+		level.Banners = Enumerable.Range(1, 20)
+			.Select(i => Make(string.Format("Sprite (Achievement_{0:D2})", i), m, false).AddComponent<UISprite>()).ToArray();
 
 		level.MainGUI = Make("Main GUI", uiRoot.transform);
 		level.PanelUAV = Make("Panel UAV", uiRoot.transform);

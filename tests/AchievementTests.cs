@@ -10,16 +10,10 @@ public class AchievementTests : SceneTest
 	/// <summary>Runs frames and lists each banner as its sprite comes on screen.</summary>
 	static List<Award> Banners(Level level, float seconds)
 	{
-		var sprites = level.Manager.transform.GetComponentsInChildren<UISprite>(true)
-			.Where(s => s.name.StartsWith("Sprite (Achievement_")).ToList();
 		var shown = new List<Award>();
 		for (var t = 0f; t < seconds; t += 0.1f)
 		{
-			foreach (var s in sprites.Where(s => s.gameObject.active))
-			{
-				var award = (Award)(int.Parse(s.name.Substring(20, 2)) - 1);
-				if (!shown.Contains(award)) shown.Add(award);
-			}
+			shown.AddRange(level.AwardsShowing().Except(shown));
 			level.Step(0.1f);
 		}
 		return shown;
