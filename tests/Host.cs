@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -13,7 +14,8 @@ public abstract class SceneTest
 {
 	protected SceneTest()
 	{
-		if (Target.Selection != null) Target.Selection.Selected = false;
+		// Drops the last test's selection, even a destroyed one, which Selected = false can't clear.
+		typeof(Target).GetField("_selection", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		Application.LoadLevel("Test");
 		Engine.Frame(0f);
 		Time.timeScale = 1f;

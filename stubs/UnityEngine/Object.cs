@@ -21,6 +21,23 @@ namespace UnityEngine
 
 		internal virtual bool IsDestroyed { get { return destroyed; } }
 
+		/// <summary>As in Unity, a destroyed object equals null; live objects equal only themselves.</summary>
+		public static bool operator ==(Object x, Object y)
+		{
+			if ((object)x == null) return !y;
+			if ((object)y == null) return !x;
+			return ReferenceEquals(x, y);
+		}
+
+		public static bool operator !=(Object x, Object y) { return !(x == y); }
+
+		public override bool Equals(object other)
+		{
+			return (other == null || other is Object) && this == (Object)other;
+		}
+
+		public override int GetHashCode() { return base.GetHashCode(); }
+
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
 		/// <summary>Takes effect at the end of the frame in which the delay has run out.</summary>
@@ -107,7 +124,7 @@ namespace UnityEngine
 		{
 			if (value == null) return null;
 			var obj = value as Object;
-			if (obj != null)
+			if ((object)obj != null)
 			{
 				Object mapped;
 				return map.TryGetValue(obj, out mapped) ? mapped : obj;

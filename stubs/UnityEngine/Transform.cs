@@ -28,21 +28,21 @@ namespace UnityEngine
 
 		internal void SetParentLocal(Transform value)
 		{
-			if (_parent != null) _parent.children.Remove(this);
+			if ((object)_parent != null) _parent.children.Remove(this);
 			_parent = value;
-			if (value != null) value.children.Add(this);
+			if ((object)value != null) value.children.Add(this);
 		}
 
 		public Vector3 position
 		{
-			get { return _parent == null ? localPosition : _parent.TransformPoint(localPosition); }
-			set { localPosition = _parent == null ? value : _parent.InverseTransformPoint(value); }
+			get { return (object)_parent == null ? localPosition : _parent.TransformPoint(localPosition); }
+			set { localPosition = (object)_parent == null ? value : _parent.InverseTransformPoint(value); }
 		}
 
 		public Quaternion rotation
 		{
-			get { return _parent == null ? localRotation : _parent.rotation * localRotation; }
-			set { localRotation = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value; }
+			get { return (object)_parent == null ? localRotation : _parent.rotation * localRotation; }
+			set { localRotation = (object)_parent == null ? value : Quaternion.Inverse(_parent.rotation) * value; }
 		}
 
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
@@ -61,12 +61,12 @@ namespace UnityEngine
 
 		Vector3 LossyScale()
 		{
-			return _parent == null ? localScale : Vector3.Scale(_parent.LossyScale(), localScale);
+			return (object)_parent == null ? localScale : Vector3.Scale(_parent.LossyScale(), localScale);
 		}
 
 		internal Transform Root()
 		{
-			return _parent == null ? this : _parent.Root();
+			return (object)_parent == null ? this : _parent.Root();
 		}
 
 		internal List<Transform> SelfAndDescendants()
