@@ -13,8 +13,8 @@ public abstract class IndicatorBase : MonoBehaviour
     }
 
     /// <summary>
-    /// Context must be set first. After subscribing, the current name, state and code are pushed,
-    /// so a reused indicator shows this target at once.
+    /// Context must be set and the object active first. After subscribing, the current name, state
+    /// and code are pushed, so a reused indicator shows this target at once.
     /// </summary>
     public virtual void OnBind()
     {

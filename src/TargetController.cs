@@ -116,8 +116,8 @@ public class TargetController : MonoBehaviour {
 
             var indicator = factory.GetInstance(false, false);
             indicator.Context = targetscript;
-            indicator.OnBind();
             indicator.gameObject.SetActiveRecursively(true);
+            indicator.OnBind();
 
             result[i] = indicator;
         }

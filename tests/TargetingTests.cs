@@ -197,6 +197,25 @@ public class TargetingTests : SceneTest
 	}
 
 	[Fact]
+	public void FpsSelectorSelectsAgainOnceTheSelectedTargetIsDestroyed()
+	{
+		var selector = Zone<TargetFpsSelector>();
+		selector.IgnoreCodes = new List<TargetCode>();
+		var confirmation = Zone<Confirmation>();
+		var t80 = NewTarget("T-80", TargetCode.Enemy);
+		t80.gameObject.AddComponent<StealthTarget>().enabled = false;
+		var bmd = NewTarget("BMD-4", TargetCode.Enemy);
+		t80.Detections = bmd.Detections = 1;
+		Enter(selector, t80);
+		Enter(confirmation, t80);
+		Frames(41);
+
+		Assert.False(t80);
+		Enter(selector, bmd);
+		Assert.Same(bmd, Target.Selection);
+	}
+
+	[Fact]
 	public void IndicatorsGoBackToTheirOwnFactories()
 	{
 		Controller();
@@ -206,15 +225,24 @@ public class TargetingTests : SceneTest
 		var enemyMap = enemy.GetComponentInChildren<MapIndicator>();
 		Assert.Null(friend.GetComponentInChildren<MapIndicator>());
 		Assert.Equal(Green, friendHud.Meshes[0].material.color);
+		enemy.Detections = 1;
+		enemy.Selected = true;
+		Frames(2);
 
 		Object.Destroy(friend.gameObject);
 		Object.Destroy(enemy.gameObject);
 		Frames(1);
 		var next = NewTarget("Next", TargetCode.Enemy);
+		Frames(2);
 
 		var huds = controller.GetComponentsInChildren<HUDIndicator>(true);
 		Assert.Equal(2, huds.Length);
-		Assert.Same(next, huds.Single(h => h.gameObject.active).Context);
+		var reused = huds.Single(h => h.gameObject.active);
+		Assert.Same(next, reused.Context);
+		// The selected enemy's indicator now shows an undetected target.
+		Assert.False(reused.enabled);
+		Assert.True(reused.GetComponent<Animation>().IsPlaying("Invisible"));
+		Assert.False(reused.GetComponent<Animation>().IsPlaying("SelectedSpin"));
 		Assert.Same(enemyMap, next.GetComponentInChildren<MapIndicator>());
 		Assert.Equal(Red, enemyMap.Meshes[0].material.color);
 	}
