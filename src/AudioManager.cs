@@ -6,6 +6,9 @@ public class AudioManager : MonoBehaviour {
 	public AudioClip m_RightAnswerFriendly;
 	public AudioClip m_RigthAnswerEnemy;
 	public AudioClip m_TargetAcquiredAudio;
+	public AudioClip m_FirstRequestAudio;
+	public AudioClip m_SecondRequestAudio;
+	public AudioClip m_NegativeContactAudio;
 	
 	// Use this for initialization
 	void Start () 
@@ -37,5 +40,23 @@ public class AudioManager : MonoBehaviour {
 	public void AnswerWrong()
 	{
 		audio.PlayOneShot(m_WrongAnswer);
+	}
+
+	/// <summary>
+	/// The radio calls, sent upwards by Raptor1Discoverer, NeedID and EnemyEngage for a seen target.
+	/// </summary>
+	public void FirstRequest()
+	{
+		audio.PlayOneShot(m_FirstRequestAudio);
+	}
+
+	public void SecondRequest()
+	{
+		audio.PlayOneShot(m_SecondRequestAudio);
+	}
+
+	public void NegativeContact()
+	{
+		audio.PlayOneShot(m_NegativeContactAudio);
 	}
 }

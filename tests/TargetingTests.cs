@@ -265,22 +265,19 @@ public class TargetingTests : SceneTest
 		Assert.Equal(Red, HudOf(target).Meshes[0].material.color);
 	}
 
-	class Listener : MonoBehaviour
-	{
-		public readonly List<string> heard = new List<string>();
-		void FirstRequest() { heard.Add("FirstRequest"); }
-		void SecondRequest() { heard.Add("SecondRequest"); }
-		void NegativeContact() { heard.Add("NegativeContact"); }
-	}
-
 	[Fact]
 	public void ZonesReactOnlyToSeenTargets()
 	{
-		var listener = Make("UAV").AddComponent<Listener>();
+		var manager = Make("Level Manager");
+		var radio = manager.AddComponent<AudioManager>();
+		var source = manager.AddComponent<AudioSource>();
+		radio.m_FirstRequestAudio = new AudioClip { name = "First request" };
+		radio.m_SecondRequestAudio = new AudioClip { name = "Second request" };
+		radio.m_NegativeContactAudio = new AudioClip { name = "Negative contact" };
 		var raptor = Zone<Raptor1Discoverer>();
 		var needId = Zone<NeedID>();
 		var engage = Zone<EnemyEngage>();
-		foreach (var z in new Component[] { raptor, needId, engage }) z.transform.parent = listener.transform;
+		foreach (var z in new Component[] { raptor, needId, engage }) z.transform.parent = manager.transform;
 		var sound = new AudioClip { name = "Beep" };
 		var missile = Zone<MissileDiscoverer>();
 		missile.Sound = sound;
@@ -292,7 +289,7 @@ public class TargetingTests : SceneTest
 		var target = NewTarget("MT-LB", TargetCode.Enemy);
 		Enter(engage, target);
 		Enter(acquired, target);
-		Assert.Empty(listener.heard);
+		Assert.Empty(source.oneShots);
 		Assert.Empty(acquired.AudioSource.oneShots);
 
 		Enter(raptor, target);
@@ -300,7 +297,8 @@ public class TargetingTests : SceneTest
 		Enter(engage, target);
 		Enter(acquired, target);
 		Enter(missile, target);
-		Assert.Equal(new[] { "FirstRequest", "SecondRequest", "NegativeContact" }, listener.heard);
+		Assert.Equal(new[] { "First request", "Second request", "Negative contact" },
+			source.oneShots.Select(c => c.name));
 		Assert.Single(acquired.AudioSource.oneShots);
 		Assert.Single(missile.AudioSource.oneShots);
 		Assert.Equal(3, target.Detections);
