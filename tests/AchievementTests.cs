@@ -49,12 +49,7 @@ public class AchievementTests : SceneTest
 	public void FirstRightAnswerShowsItsBannersInTurnAndTheyStaySaved()
 	{
 		var level = Scenes.BuildLevel(1);
-		Transform target = null;
-		for (var i = 0; i < 2000 && target == null; i++)
-		{
-			level.Step(0.1f);
-			target = level.TargetManager.selectedTarget;
-		}
+		var target = NextEncounter(level);
 		var answer = target.GetComponent<TargetID>().buttonID;
 		Click(level.Buttons.First(b => b.GetComponent<TargetIDButton>().buttonID == answer));
 

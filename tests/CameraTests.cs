@@ -19,12 +19,7 @@ public class CameraTests : SceneTest
 		fields[4] = camera.fieldOfView;
 		Assert.Equal(new[] { 40f, 30f, 15f, 15f, 30f }, fields);
 
-		Transform target = null;
-		for (var i = 0; i < 2000 && target == null; i++)
-		{
-			level.Step(0.1f);
-			target = level.TargetManager.selectedTarget;
-		}
+		var target = NextEncounter(level);
 		for (var i = 0; i < 20; i++) level.Step(0.1f);
 		var view = camera.WorldToViewportPoint(target.position);
 		Assert.InRange(view.x, 0.45f, 0.55f);

@@ -47,6 +47,18 @@ public abstract class SceneTest
 		for (var i = 0; i < count; i++) Engine.Frame(seconds);
 	}
 
+	/// <summary>Runs frames until a target other than the last one is selected, or the AAR shows.</summary>
+	protected static Transform NextEncounter(Level level, Transform last = null)
+	{
+		for (var i = 0; i < 2000 && !level.Over; i++)
+		{
+			var selected = level.TargetManager.selectedTarget;
+			if (selected != null && selected != last) return selected;
+			level.Step(0.1f);
+		}
+		return null;
+	}
+
 	protected static void Enter(Component zone, Component other)
 	{
 		zone.gameObject.SendMessage("OnTriggerEnter", other.GetComponent<Collider>());

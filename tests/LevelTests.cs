@@ -5,18 +5,6 @@ using Xunit;
 /// <summary>Playing a level (J4) in the scene the start builds.</summary>
 public class LevelTests : SceneTest
 {
-	/// <summary>Runs frames until a target other than the last one is selected, or the AAR shows.</summary>
-	static Transform NextEncounter(Level level, Transform last = null)
-	{
-		for (var i = 0; i < 2000 && !level.Over; i++)
-		{
-			var selected = level.TargetManager.selectedTarget;
-			if (selected != null && selected != last) return selected;
-			level.Step(0.1f);
-		}
-		return null;
-	}
-
 	static UIImageButton Answer(Level level, bool right)
 	{
 		var answer = level.TargetManager.selectedTarget.GetComponent<TargetID>().buttonID;
