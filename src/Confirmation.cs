@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Trigger zone that counts a detected target, plays a sound, and removes the target four seconds
-/// later.
+/// Trigger zone that counts a detected target, plays a sound, and with DestroyTarget set removes the
+/// target four seconds later.
 /// </summary>
 [RequireComponent(typeof(Rigidbody))]
 [RequireComponent(typeof(Collider))]
@@ -52,7 +52,8 @@ public class Confirmation: MonoBehaviour
 			// The target must carry StealthTarget, or this throws.
 			go.transform.GetComponent<StealthTarget>().enabled = true;			
 			// The delay gives the sound time to play before the object goes.
-			Destroy(go,4);			
+			if (DestroyTarget)
+				Destroy(go,4);			
 			
         }
     }

@@ -39,11 +39,11 @@ public class GameTime : MonoBehaviour {
 		// is paused.
 		myLabelTime = (float)scoringScript.TimeToDisplay.TotalSeconds;
         
-		displaySeconds = (myLabelTime) % 60;
+		displaySeconds = (Mathf.Floor(myLabelTime * 10) / 10) % 60;
 		
-		// Both parts are floats and the format rounds them. Example: 125.4 s shows minutes "2" and
-		// seconds "5.4".
-		displayMinutes = (myLabelTime / 60) % 60;
+		// Both parts are cut, not rounded, before the format. Example: 119.97 s shows minutes "1"
+		// and seconds "59.9".
+		displayMinutes = Mathf.Floor(myLabelTime / 60) % 60;
 		UILabel label = GetComponent <UILabel>();
 		label.text = displayMinutes.ToString("n0")+"        "+displaySeconds.ToString("n1");
 		}

@@ -62,12 +62,13 @@ public class HUDIndicator : IndicatorBase
             viewpos.x = Mathf.Clamp01(viewpos.x);
             viewpos.y = Mathf.Clamp01(viewpos.y);
 
-            // Behind the camera, the marker is pinned to the edge nearest its clamped position.
-            // For (0.3, 0.8), dx = 0.3 and dy = 0.2, so y becomes 0.
+            // Behind the camera, the marker is pinned to the edge nearest its clamped position, at
+            // the same distance in front. For (0.3, 0.8), dx = 0.3 and dy = 0.2, so y becomes 0.
             if (viewpos.z < 0)
             {
                 if (ShowIfBehind)
                 {
+                    viewpos.z = -viewpos.z;
                     var dx = viewpos.x > 0.5 ? 1 - viewpos.x : viewpos.x;
                     var dy = viewpos.y > 0.5 ? 1 - viewpos.y : viewpos.y;
 

@@ -17,7 +17,7 @@ public class LevelUnlocker : MonoBehaviour {
 	public  GameObject		Level3Sprite;
 	public  GameObject		Level4Sprite;
 	
-	private string			LevelSelectedString;
+	private string			LevelSelectedString = "None";
     public  GameObject      PanelUserInterface;
     public  GameObject      LabelLvl1;
     public  GameObject      LabelLvl2;

@@ -86,6 +86,12 @@ public class MenuTests : SceneTest
 		Make("Level").AddComponent<KillIntroMusic>();
 		Assert.False(music.active);
 		Click(exit);
+		Frames(1);
+		// Back in the menu, its own copy goes and the kept music plays on.
+		var copy = Make("MenuMusic");
+		Make("Music Play").AddComponent<MusicPlay>();
+		Frames(1);
+		Assert.False(copy);
 		Assert.True(music.active);
 		UnityEngine.Object.Destroy(music);
 		Frames(1);
@@ -99,6 +105,9 @@ public class MenuTests : SceneTest
 		var scene = Scenes.BuildLevelSelect();
 		Frames(1);
 		Assert.Equal(new[] { false, true, true }, scene.RequiredLabels.Skip(1).Select(l => l.active));
+		scene.Unlocker.LoadSelectedLevel();
+		Frames(1);
+		Assert.True(scene.Unlocker);
 
 		Click(scene.Levels[1]);
 		Assert.True(scene.LevelSprites[1].active);

@@ -91,6 +91,23 @@ public class ScoringTests : SceneTest
 	}
 
 	[Fact]
+	public void HudTimeShowsWholeMinutesAndTenthsOfSeconds()
+	{
+		var manager = Inactive("Score Manager");
+		var scoring = manager.AddComponent<Scoring>();
+		var time = Make("Game Time").AddComponent<GameTime>();
+		var label = time.gameObject.AddComponent<UILabel>();
+		time.m_ScoreManager = manager;
+		var shown = new[] { 90, 119.97 }.Select(seconds =>
+		{
+			scoring.TimeToDisplay = System.TimeSpan.FromSeconds(seconds);
+			Frames(1);
+			return label.text;
+		});
+		Assert.Equal(new[] { "1        30.0", "1        59.9" }, shown);
+	}
+
+	[Fact]
 	public void QuickRightAnswersScoreTheTopGrade()
 	{
 		var scoring = NewScoring(2);

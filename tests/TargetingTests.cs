@@ -115,6 +115,12 @@ public class TargetingTests : SceneTest
 		Frames(2);
 		Assert.True(hud.enabled);
 		Assert.True(hud.GetComponent<Animation>().IsPlaying("Discovered"));
+		// Behind the camera the marker is pinned to the nearest edge, in front of the HUD camera.
+		target.transform.position = new Vector3(10, 0, -50);
+		Frames(1);
+		var onHud = controller.HudCamera.WorldToViewportPoint(hud.transform.position);
+		Assert.Equal(1f, onHud.x, 3);
+		Assert.True(onHud.z > 0);
 
 		Enter(selector, target);
 		Input.buttonsDown.Add("Fire1");
@@ -312,15 +318,21 @@ public class TargetingTests : SceneTest
 	public void ConfirmationRemovesASeenTargetAfterFourSeconds()
 	{
 		var zone = Zone<Confirmation>();
+		var keep = Zone<Confirmation>();
+		keep.DestroyTarget = false;
 		var target = NewTarget("BTR", TargetCode.Enemy);
 		var stealth = target.gameObject.AddComponent<StealthTarget>();
 		stealth.enabled = false;
+		var kept = NewTarget("BRDM", TargetCode.Enemy);
+		kept.gameObject.AddComponent<StealthTarget>().enabled = false;
 		Enter(zone, target);
+		Enter(keep, kept);
 		Assert.True(stealth.enabled);
 		Frames(39);
 		Assert.True(target);
 		Frames(2);
 		Assert.False(target);
 		Assert.False(Target.Targets.ContainsKey(target.gameObject));
+		Assert.True(kept);
 	}
 }

@@ -130,6 +130,8 @@ namespace UnityEngine
 
 		public static float Clamp01(float value) { return Clamp(value, 0, 1); }
 
+		public static float Floor(float f) { return (float)Math.Floor(f); }
+
 		public static float MoveTowards(float current, float target, float maxDelta)
 		{
 			return Math.Abs(target - current) <= maxDelta ? target : current + Math.Sign(target - current) * maxDelta;

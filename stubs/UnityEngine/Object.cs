@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -44,6 +45,13 @@ namespace UnityEngine
 		public static void Destroy(Object obj, float t)
 		{
 			if ((object)obj != null) Engine.pendingDestroys.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
+		}
+
+		/// <summary>The components of the type on active objects.</summary>
+		public static Object[] FindObjectsOfType(Type type)
+		{
+			return Engine.objects.Where(o => o.alive && o.active).SelectMany(o => o.components)
+				.Where(type.IsInstanceOfType).ToArray();
 		}
 
 		public static void DontDestroyOnLoad(Object target)
