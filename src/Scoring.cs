@@ -47,8 +47,8 @@ public class Scoring : MonoBehaviour {
 	
 	//  sets your start time
 	public void Start ()			{ 
-		// Uses wall-clock time of day, so pausing does not stop the level timer.
-		LevelTimeStart = System.DateTime.Now.TimeOfDay;
+		// Uses the wall clock, so pausing does not stop the level timer.
+		LevelTimeStart = new System.TimeSpan(System.DateTime.Now.Ticks);
 
 		// The arrays are sized by AllTargets, so every target index must be below it.
 		ArrayIncorrectGuesses = new int [AllTargets];
@@ -65,12 +65,12 @@ public class Scoring : MonoBehaviour {
 	}
 	// updates the time on the HUD timer
 	public void Update () {
-		  TimeToDisplay = System.DateTime.Now.TimeOfDay - LevelTimeStart;
+		  TimeToDisplay = new System.TimeSpan(System.DateTime.Now.Ticks) - LevelTimeStart;
 		}
 	// records the end time for the level
 	public void LevelEnded () 
 	{
-		LevelTimeStop = System.DateTime.Now.TimeOfDay;
+		LevelTimeStop = new System.TimeSpan(System.DateTime.Now.Ticks);
 		LevelTime = LevelTimeStop - LevelTimeStart ;		
 	}
 
@@ -80,7 +80,7 @@ public class Scoring : MonoBehaviour {
 		// Slows the convoy while a guess is possible. EncounterEnded speeds it up again.
 		m_VehiclesConv.BroadcastMessage( "SlowDownConvoy", 4f );
 		iTargetIndex = iTargetIndexlocal;
-		GuessTimeStart = System.DateTime.Now.TimeOfDay;
+		GuessTimeStart = new System.TimeSpan(System.DateTime.Now.Ticks);
 		}
 	// adds to the target pass counter
 	public void IncreaseTargetCounter()
@@ -100,7 +100,7 @@ public class Scoring : MonoBehaviour {
 		{
 			ArrayCorrectGuesses[iTargetIndex] = 1;
 			DisplayCorrectGuesses++;
-			GuessTimeStop = System.DateTime.Now.TimeOfDay;
+			GuessTimeStop = new System.TimeSpan(System.DateTime.Now.Ticks);
 			ArrayGuessTime[iTargetIndex] = GuessTimeStop - GuessTimeStart;
 			// The correct count is always 1, so accuracy is 1/(1+misses). Example: two wrong
 			// guesses and then a right one give 0.33.
@@ -217,7 +217,7 @@ public class Scoring : MonoBehaviour {
 				m_Sprite9.SetActiveRecursively (false);
 			}
 
-			else if (FinalScore <= 99) {
+			else if (FinalScore < 100) {
 				m_Sprite4.SetActiveRecursively (false);
 				m_Sprite5.SetActiveRecursively (false);
 				m_Sprite6.SetActiveRecursively (false);

@@ -90,14 +90,17 @@ public class TargetController : MonoBehaviour {
     }
 
     /// <summary>
-    /// Indicators are disabled before the map is emptied.
+    /// Indicators are unbound and go back to their factories before the map is emptied.
     /// </summary>
     private void OnTargetsClear()
     {
         foreach (var pair in _indicators)
-            foreach (var indicator in pair.Value)
-                if (indicator != null)
-                    indicator.enabled = false;
+            for (var i = 0; i < Indicators.Length; i++)
+                if (pair.Value[i] != null)
+                {
+                    pair.Value[i].OnUnbind();
+                    Indicators[i].Deactivate(pair.Value[i]);
+                }
         _indicators.Clear();
     }
     

@@ -94,12 +94,13 @@ public class TargetManualSelector : MonoBehaviour
 
     /// <summary>
     /// Steps one entry per frame, wrapping to the start. For example, with _index 2 and 3 targets,
-    /// it tries index 0 first. It stops when a visible, non-ignored target is found or the list is
-    /// empty.
+    /// it tries index 0 first. It stops when a visible, non-ignored target is found, the list is
+    /// empty, or every entry has been tried once.
     /// </summary>
     private IEnumerator FindTarget()
     {
         var i = _index;
+        var tries = 0;
         while (true)
         {
             yield return null;
@@ -114,6 +115,8 @@ public class TargetManualSelector : MonoBehaviour
                 Debug.Log("FindTarget:Count");
                 i = 0;
             }
+            if (++tries > _targets.Count)
+                yield break;
 
             var o = _targets[i];
             var t = Target.Targets[o];

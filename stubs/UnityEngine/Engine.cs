@@ -61,8 +61,10 @@ namespace UnityEngine
 			}
 			if (pendingLevel != null)
 			{
-				foreach (var go in objects.Where(o => o.alive && o.transform.parent == null && !o.keptOnLoad).ToList())
-					DestroyNow(go);
+				// Repeats, since a script may detach an object of the old scene while it is torn down.
+				List<GameObject> scene;
+				while ((scene = objects.Where(o => o.alive && o.transform.parent == null && !o.keptOnLoad).ToList()).Count > 0)
+					foreach (var go in scene) DestroyNow(go);
 				Application.loadedLevelName = pendingLevel;
 				pendingLevel = null;
 			}
