@@ -1,3 +1,3 @@
-// Stand-in for the TouchScript add-on: FanSpackerRU.cs only names its namespaces.
+// Stand-in for the TouchScript add-on: bmp1_ru.cs only names its namespaces.
 namespace TouchScript { }
 namespace TouchScript.Gestures { }
