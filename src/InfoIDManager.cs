@@ -60,15 +60,15 @@ public class InfoIDManager : MonoBehaviour {
 	public void ShowMoreInfo(int aiInfoID)
 	{
 		// The bound of 30 must match the array size in InitializeInfoArray.
-		for(int? liTempCount = 0; liTempCount < 30; liTempCount++)
+		for(int liTempCount = 0; liTempCount < 30; liTempCount++)
 		{
 			if(liTempCount == aiInfoID)
 			{
-				agoInfo[(int)liTempCount].SetActiveRecursively(true);					
+				agoInfo[liTempCount].SetActiveRecursively(true);					
 			}
 			else
 			{
-				agoInfo[(int)liTempCount].SetActiveRecursively(false);
+				agoInfo[liTempCount].SetActiveRecursively(false);
 			}
 		}
 		
@@ -81,9 +81,9 @@ public class InfoIDManager : MonoBehaviour {
 	/// </summary>
 	public void HideMoreInfo()
 	{
-		for(int? liTempCount = 0; liTempCount < 30; liTempCount++)
+		for(int liTempCount = 0; liTempCount < 30; liTempCount++)
 		{
-			agoInfo[(int)liTempCount].SetActiveRecursively(false);
+			agoInfo[liTempCount].SetActiveRecursively(false);
 		}
 		InfoButton.SetActiveRecursively(true);
 	}

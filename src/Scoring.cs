@@ -104,7 +104,7 @@ public class Scoring : MonoBehaviour {
 			ArrayGuessTime[iTargetIndex] = GuessTimeStop - GuessTimeStart;
 			// The correct count is always 1, so accuracy is 1/(1+misses). Example: two wrong
 			// guesses and then a right one give 0.33.
-			ArrayAccuracy[iTargetIndex] = (float)ArrayCorrectGuesses[iTargetIndex] /((float)ArrayCorrectGuesses[iTargetIndex] + (float)ArrayIncorrectGuesses[iTargetIndex]);
+			ArrayAccuracy[iTargetIndex] = (float)ArrayCorrectGuesses[iTargetIndex] /(ArrayCorrectGuesses[iTargetIndex] + ArrayIncorrectGuesses[iTargetIndex]);
 		}
 		else
 		{
@@ -267,10 +267,10 @@ public class Scoring : MonoBehaviour {
 		
 
 		// Targets never attempted still count toward AllTargets with an accuracy of 0.
-		FinalAccuracy = (float)((float)sum / (float)AllTargets)*100;
+		FinalAccuracy = (sum / AllTargets)*100;
 		// The average includes penalty seconds. Example: 3 s, 4 s, 5 s and 14 s give 6.5 s, which
 		// scores 80.
-		FinalAverageTime = System.TimeSpan.FromTicks(AverageTime.Ticks/(long)AllTargets);
+		FinalAverageTime = System.TimeSpan.FromTicks(AverageTime.Ticks/AllTargets);
 		if(FinalAverageTime.TotalSeconds >= 0 && FinalAverageTime.TotalSeconds <= 5)
 		{
 			TimeScore = 100;
@@ -306,7 +306,7 @@ public class Scoring : MonoBehaviour {
 			TimeScore = 0;
 		}
 		// Time and accuracy count equally. Example: 80 and 75 give 77.5.
-		FinalScore = (float)(TimeScore + FinalAccuracy)/2;
+		FinalScore = (TimeScore + FinalAccuracy)/2;
 	}
 
 }

@@ -58,15 +58,15 @@ public class TextIDManager : MonoBehaviour {
 	public void ShowText(int aiTextID)
 	{
 		// The bound of 30 must match the array size in InitializeTextArray.
-		for(int? liTempCount = 0; liTempCount < 30; liTempCount++)
+		for(int liTempCount = 0; liTempCount < 30; liTempCount++)
 		{
 			if(liTempCount == aiTextID)
 			{
-				agoText[(int)liTempCount].SetActiveRecursively(true);
+				agoText[liTempCount].SetActiveRecursively(true);
 			}
 			else
 			{
-				agoText[(int)liTempCount].SetActiveRecursively(false);
+				agoText[liTempCount].SetActiveRecursively(false);
 			}
 		}
 	}

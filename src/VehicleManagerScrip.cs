@@ -66,19 +66,19 @@ public class VehicleManagerScrip : MonoBehaviour {
 	public void ShowVehicle(int aiVehicleID)
 	{
 		aiVehicleShowing = aiVehicleID;
-		for(int? liTempCount = 0; liTempCount < 30; liTempCount++)
+		for(int liTempCount = 0; liTempCount < 30; liTempCount++)
 		{
 			if(liTempCount == aiVehicleID)
 			{
-				agoVehicles[(int)liTempCount].SetActiveRecursively(true);
+				agoVehicles[liTempCount].SetActiveRecursively(true);
 				// Each vehicle must carry ToggleMat and VehicleSize, or these lookups return null
 				// and throw. ToggleMaterial is sent only when the button's IR state and the
 				// vehicle's differ.
-				if(IrButtonScript.InIR != agoVehicles[(int)liTempCount].GetComponent<ToggleMat>().InIR)
+				if(IrButtonScript.InIR != agoVehicles[liTempCount].GetComponent<ToggleMat>().InIR)
 				{
 					m_LevelManager.BroadcastMessage("ToggleMaterial");					
 				}
-				if(agoVehicles[(int)liTempCount].GetComponent<VehicleSize>().isSmall)
+				if(agoVehicles[liTempCount].GetComponent<VehicleSize>().isSmall)
 				{
 					// Small vehicles let the camera get closer: 5.5 units, against 7.5 for the
 					// rest.
@@ -91,7 +91,7 @@ public class VehicleManagerScrip : MonoBehaviour {
 			}
 			else
 			{
-				agoVehicles[(int)liTempCount].SetActiveRecursively(false);
+				agoVehicles[liTempCount].SetActiveRecursively(false);
 			}
 		}
 	}
