@@ -25,8 +25,8 @@ public class EnemyEngage : MonoBehaviour {
 		if(target == null)
 			return;
 		
-		// Any State other than 0 sends "NegativeContact" to this object and its ancestors.
-		if(target.State != 0)
+		// Any State but Invisible sends "NegativeContact" to this object and its ancestors.
+		if(target.State != TargetState.Invisible)
 		{
 			SendMessageUpwards("NegativeContact");
 		}

@@ -177,11 +177,11 @@ public class LevelRandomizer : MonoBehaviour
 		ButtonInfo btnMAZDA_PICKUP = new ButtonInfo();
 		ButtonInfo btnMIGHTYMAX = new ButtonInfo();
 		ButtonInfo btnMIGHTYMAX_IRAQ = new ButtonInfo();
-		ButtonInfo bt11986_FRONTIER = new ButtonInfo();
+		ButtonInfo btn1986_FRONTIER = new ButtonInfo();
 		ButtonInfo btnMTLB = new ButtonInfo();
 		ButtonInfo btnRG31 = new ButtonInfo();
 		ButtonInfo btnSA_6 = new ButtonInfo();
-		ButtonInfo bt11SA_8_GECKO = new ButtonInfo();
+		ButtonInfo btnSA_8_GECKO = new ButtonInfo();
 		ButtonInfo btnSPZ_PUMA = new ButtonInfo();
 		ButtonInfo btnT80 = new ButtonInfo();
 		ButtonInfo btnT90 = new ButtonInfo();
@@ -288,10 +288,10 @@ public class LevelRandomizer : MonoBehaviour
 		btnMIGHTYMAX_IRAQ.hoverSprite = "MIGHTYMAX_IRAQ";
 		btnMIGHTYMAX_IRAQ.buttonID = 19;
 		
-		bt11986_FRONTIER.normalSprite = "1986_FRONTIER_DARKGREEN";
-		bt11986_FRONTIER.pressedSprite = "1986_FRONTIER";
-		bt11986_FRONTIER.hoverSprite = "1986_FRONTIER";
-		bt11986_FRONTIER.buttonID = 20;
+		btn1986_FRONTIER.normalSprite = "1986_FRONTIER_DARKGREEN";
+		btn1986_FRONTIER.pressedSprite = "1986_FRONTIER";
+		btn1986_FRONTIER.hoverSprite = "1986_FRONTIER";
+		btn1986_FRONTIER.buttonID = 20;
 		
 		btnMTLB.normalSprite = "MTLB_DARKGREEN";
 		btnMTLB.pressedSprite = "MTLB";
@@ -308,10 +308,10 @@ public class LevelRandomizer : MonoBehaviour
 		btnSA_6.hoverSprite = "SA-6";
 		btnSA_6.buttonID = 23;
 		
-		bt11SA_8_GECKO.normalSprite = "SA-8_GECKO_DARKGREEN";
-		bt11SA_8_GECKO.pressedSprite = "SA-8_GECKO";
-		bt11SA_8_GECKO.hoverSprite = "SA-8_GECKO";
-		bt11SA_8_GECKO.buttonID = 24;
+		btnSA_8_GECKO.normalSprite = "SA-8_GECKO_DARKGREEN";
+		btnSA_8_GECKO.pressedSprite = "SA-8_GECKO";
+		btnSA_8_GECKO.hoverSprite = "SA-8_GECKO";
+		btnSA_8_GECKO.buttonID = 24;
 		
 		btnSPZ_PUMA.normalSprite = "SPZ_PUMA_DARKGREEN";
 		btnSPZ_PUMA.pressedSprite = "SPZ_PUMA";
@@ -358,11 +358,11 @@ public class LevelRandomizer : MonoBehaviour
 		buttonsInfo[17] = btnMAZDA_PICKUP;
 		buttonsInfo[18] = btnMIGHTYMAX;
 		buttonsInfo[19] = btnMIGHTYMAX_IRAQ;
-		buttonsInfo[20] = bt11986_FRONTIER;
+		buttonsInfo[20] = btn1986_FRONTIER;
 		buttonsInfo[21] = btnMTLB;
 		buttonsInfo[22] = btnRG31;
 		buttonsInfo[23] = btnSA_6;
-		buttonsInfo[24] = bt11SA_8_GECKO;
+		buttonsInfo[24] = btnSA_8_GECKO;
 		buttonsInfo[25] = btnSPZ_PUMA;
 		buttonsInfo[26] = btnT80;
 		buttonsInfo[27] = btnT90;

@@ -1,5 +1,5 @@
 /// <summary>
-/// How a target shows. Invisible must stay 0: EnemyEngage reads any other value as seen.
+/// How a target shows. Invisible is 0, so a new target starts invisible.
 /// </summary>
 public enum TargetState
 {
